@@ -1,0 +1,61 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace AlreLor
+{
+    public class Converter
+    {
+        private static int[] m_IndexArr = new int[] { 128, 64, 32, 16, 8, 4, 2, 1 };
+
+        public static string StringToBinary(string theStr)
+        {
+            string strToRet = null;
+            char curChar;
+            foreach (char curChar_loopVariable in theStr.ToCharArray())
+            {
+                curChar = curChar_loopVariable;
+                strToRet += IntToBin(Strings.Asc(curChar));
+            }
+            return strToRet;
+        }
+
+        public static string BinaryToString(string theBin)
+        {
+            string strToRet = null;
+            for (int i = 0, loopTo = theBin.Length - 1; i <= loopTo; i += 8)
+                strToRet += Strings.Chr(BinToInt8(theBin.Substring(i, 8).ToCharArray()));
+            return strToRet;
+        }
+
+        private static string IntToBin(int Number)
+        {
+            string strRet = null;
+            int MaxIndex = 1;
+            while ((MaxIndex << 1) <= Number)
+                MaxIndex <<= 1;
+            while (MaxIndex > 0)
+            {
+                if (Number < MaxIndex)
+                    strRet += "0";
+                else
+                {
+                    strRet += "1";
+                    Number -= MaxIndex;
+                }
+                MaxIndex >>= 1;
+            }
+            return strRet.PadLeft(8, '0');
+        }
+
+        private static int BinToInt8(char[] chars)
+        {
+            int intRet = 0;
+            for (int i = 0; i <= 7; i++)
+            {
+                if (Operators.CompareString(chars[i].ToString(), "1", false) == 0)
+                    intRet += m_IndexArr[i];
+            }
+            return intRet;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace AlreLor.My {
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.CodeDom.Compiler.GeneratedCode("MyTemplate", "8.0.0.0")]
+    internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.ConsoleApplicationBase {
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public MyApplication() : base() {
+        }
+    }
+}
