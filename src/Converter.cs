@@ -14,7 +14,11 @@ namespace AlreLor
             foreach (char curChar_loopVariable in theStr.ToCharArray())
             {
                 curChar = curChar_loopVariable;
-                strToRet += IntToBin(Strings.Asc(curChar));
+                int charCode = Strings.Asc(curChar);
+                // A character that takes two bytes in the ANSI code page becomes '?', as one it lacks does.
+                if (charCode < 0 || charCode > 255)
+                    charCode = Strings.Asc('?');
+                strToRet += IntToBin(charCode);
             }
             return strToRet;
         }
