@@ -10,10 +10,8 @@ namespace AlreLor
         public static string StringToBinary(string theStr)
         {
             string strToRet = null;
-            char curChar;
-            foreach (char curChar_loopVariable in theStr.ToCharArray())
+            foreach (char curChar in theStr.ToCharArray())
             {
-                curChar = curChar_loopVariable;
                 int charCode = Strings.Asc(curChar);
                 // A character that takes two bytes in the ANSI code page becomes '?', as one it lacks does.
                 if (charCode < 0 || charCode > 255)
@@ -26,7 +24,7 @@ namespace AlreLor
         public static string BinaryToString(string theBin)
         {
             string strToRet = null;
-            for (int i = 0, loopTo = theBin.Length - 1; i <= loopTo; i += 8)
+            for (int i = 0; i < theBin.Length; i += 8)
                 strToRet += Strings.Chr(BinToInt8(theBin.Substring(i, 8).ToCharArray()));
             return strToRet;
         }
