@@ -18,7 +18,7 @@ namespace AlreLor.My {
 
             [System.Diagnostics.DebuggerHidden()]
             [EditorBrowsable(EditorBrowsableState.Never)]
-                public override int GetHashCode() {
+            public override int GetHashCode() {
                 return base.GetHashCode();
             }
 
@@ -30,7 +30,7 @@ namespace AlreLor.My {
 
             [System.Diagnostics.DebuggerHidden()]
             [EditorBrowsable(EditorBrowsableState.Never)]
-                public override string ToString() {
+            public override string ToString() {
                 return base.ToString();
             }
 
